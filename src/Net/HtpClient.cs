@@ -7,7 +7,7 @@ namespace UTime.Net {
     public class HtpClient {
         private volatile HttpWebRequest request;
 
-        // milliseconds
+        // milliseconds; 0 means no timeout, as for a socket
         public int Timeout { get; set; }
 
         public DateTime ServerTransmitTimestamp { get; private set; }
@@ -27,7 +27,7 @@ namespace UTime.Net {
         public void Fetch(String host) {
             this.request = (HttpWebRequest)WebRequest.Create("http://" + host + "/");
             this.request.Method = "HEAD";
-            this.request.Timeout = Timeout;
+            this.request.Timeout = Timeout == 0 ? System.Threading.Timeout.Infinite : Timeout;
             ClientTransmitTimestamp = DateTime.UtcNow;
             using (WebResponse response = this.request.GetResponse()) {
                 ClientReceiveTimestamp = DateTime.UtcNow;

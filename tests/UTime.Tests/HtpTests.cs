@@ -21,6 +21,14 @@ namespace UTime.Tests {
         }
 
         [Fact]
+        public void TimeoutOfZeroWaitsForTheReply() {
+            using (FormDriver d = new FormDriver()) {
+                d.Get<NumericUpDown>("nud_t").Value = 0;
+                Assert.Contains("Local Clock Offset (ms): ", d.Run("tp_htp", "localhost", "_b_fetch", "\n"));
+            }
+        }
+
+        [Fact]
         public void VerboseFetchShowsTheTimestamps() {
             using (FormDriver d = new FormDriver()) {
                 d.Get<CheckBox>("cb_v").Checked = true;
