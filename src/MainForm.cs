@@ -104,6 +104,16 @@ namespace UTime {
         private bool GetVerbose() {
             return this.cb_v.Checked;
         }
+        // Runs the update on the window's thread, unless the window was closed while the request
+        // was pending: then Invoke throws, as the window handle is gone, and nothing is left to
+        // update.
+        private void InvokeUnlessClosed(MethodInvoker update) {
+            try {
+                this.Invoke(update);
+            } catch (InvalidOperationException) {
+                // closed
+            }
+        }
 
         // sntp event handlers
         #region SNTP_Event_Handler
@@ -212,7 +222,7 @@ namespace UTime {
                 }
 
                 // ui
-                this.Invoke((MethodInvoker)delegate() {
+                this.InvokeUnlessClosed(delegate() {
                     // A null msg means Fetch returned without throwing, so the offset and delay
                     // values are read only after a completed exchange.
                     if (msg == null) {
@@ -253,6 +263,9 @@ namespace UTime {
                 });
             });
 
+            // A background thread ends with the program, so a fetch still waiting when the window
+            // closes does not keep the process running.
+            thread.IsBackground = true;
             thread.Start();
         }
         private void tp_sntp_b_clear_Click(object sender, EventArgs e) {
@@ -363,7 +376,7 @@ namespace UTime {
                 }
 
                 // ui
-                this.Invoke((MethodInvoker)delegate() {
+                this.InvokeUnlessClosed(delegate() {
                     if (msg == null) {
                         if (GetVerbose()) {
                             // In verbose mode the raw timestamps are printed before the derived
@@ -399,6 +412,7 @@ namespace UTime {
                 });
             });
 
+            thread.IsBackground = true;
             thread.Start();
         }
         private void tp_time_b_clear_Click(object sender, EventArgs e) {
@@ -482,7 +496,7 @@ namespace UTime {
                 }
 
                 // ui
-                this.Invoke((MethodInvoker)delegate() {
+                this.InvokeUnlessClosed(delegate() {
                     if (msg == null) {
                         // Daytime yields only server text, not an offset, so the local clock is
                         // printed beside it for manual comparison.
@@ -500,6 +514,7 @@ namespace UTime {
                 });
             });
 
+            thread.IsBackground = true;
             thread.Start();
         }
         private void tp_dt_b_clear_Click(object sender, EventArgs e) {
@@ -592,7 +607,7 @@ namespace UTime {
                 }
 
                 // ui
-                this.Invoke((MethodInvoker)delegate() {
+                this.InvokeUnlessClosed(delegate() {
                     if (msg == null) {
                         if (GetVerbose()) {
                             tp_htp_tb_m.AppendText(String.Format("Server Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\n", hc.ServerTransmitTimestamp));
@@ -627,6 +642,7 @@ namespace UTime {
                 });
             });
 
+            thread.IsBackground = true;
             thread.Start();
         }
         private void tp_htp_b_clear_Click(object sender, EventArgs e) {

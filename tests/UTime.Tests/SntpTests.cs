@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -69,6 +70,26 @@ namespace UTime.Tests {
                 Assert.Contains("[Error] ", d.FetchThenAbort("tp_sntp", "127.0.0.2", () => silent.Receive(ref from)));
                 Assert.True(d.Get<TabPage>("tp_htp").Enabled);
             }
+        }
+
+        [Fact]
+        public void ClosingTheWindowDuringAFetchEndsQuietly() {
+            Exception unhandled = null;
+            UnhandledExceptionEventHandler record = (s, e) => unhandled = (Exception)e.ExceptionObject;
+            AppDomain.CurrentDomain.UnhandledException += record;
+            using (UdpClient silent = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 123)))
+            using (FormDriver d = new FormDriver()) {
+                d.Get<NumericUpDown>("nud_t").Value = 1;
+                d.Get<ComboBox>("tp_sntp_cb_s").Text = "127.0.0.2";
+                d.Click("tp_sntp_b_fetch");
+                IPEndPoint from = null;
+                silent.Receive(ref from);
+                d.Form.Close();
+                // the receive times out after a second, and the worker then ends
+                Thread.Sleep(2000);
+            }
+            AppDomain.CurrentDomain.UnhandledException -= record;
+            Assert.Null(unhandled);
         }
 
         [Fact]
