@@ -136,9 +136,9 @@ namespace UTime {
                 // Any exception from setting the clock is shown in the message box and not
                 // rethrown.
                 this.sc.Set();
-                tp_sntp_tb_m.AppendText("[Info] Set Local Clock\n");
+                tp_sntp_tb_m.AppendText("[Info] Set Local Clock\r\n");
             } catch (Exception ex) {
-                tp_sntp_tb_m.AppendText(String.Format("[Error] {0}\n", ex.Message));
+                tp_sntp_tb_m.AppendText(String.Format("[Error] {0}\r\n", ex.Message));
             }
         }
         private void tp_sntp_b_sync_Click(object sender, EventArgs e) {
@@ -175,7 +175,7 @@ namespace UTime {
             String host = this.tp_sntp_cb_s.Text;
 
             if (String.IsNullOrEmpty(host)) {
-                tp_sntp_tb_m.AppendText("[Error] No Server Specified\n");
+                tp_sntp_tb_m.AppendText("[Error] No Server Specified\r\n");
                 return;
             }
 
@@ -231,24 +231,24 @@ namespace UTime {
                             // in the details text are converted.
                             tp_sntp_tb_m.AppendText(this.sc.GetDetails().Replace("\n", "\r\n"));
                         } else {
-                            tp_sntp_tb_m.AppendText(String.Format("Local Clock Offset (ms): {0}\n", this.sc.LocalClockOffset));
-                            tp_sntp_tb_m.AppendText(String.Format("Round Trip Delay (ms): {0}\n", this.sc.RoundTripDelay));
+                            tp_sntp_tb_m.AppendText(String.Format("Local Clock Offset (ms): {0}\r\n", this.sc.LocalClockOffset));
+                            tp_sntp_tb_m.AppendText(String.Format("Round Trip Delay (ms): {0}\r\n", this.sc.RoundTripDelay));
                         }
                         if (sync) {
                             try {
                                 this.sc.Set();
-                                tp_sntp_tb_m.AppendText(String.Format("[Info] Set Local Clock\n"));
+                                tp_sntp_tb_m.AppendText(String.Format("[Info] Set Local Clock\r\n"));
                                 // Restarting the timer refreshes the clock display on the next 200
                                 // ms tick, counted from when the clock was set rather than from
                                 // the old tick phase.
                                 timer.Stop();
                                 timer.Start();
                             } catch (Exception we) {
-                                tp_sntp_tb_m.AppendText(String.Format("[Error] {0}\n", we.Message));
+                                tp_sntp_tb_m.AppendText(String.Format("[Error] {0}\r\n", we.Message));
                             }
                         }
                     } else {
-                        tp_sntp_tb_m.AppendText(String.Format("[Error] {0}\n", msg));
+                        tp_sntp_tb_m.AppendText(String.Format("[Error] {0}\r\n", msg));
                     }
 
                     // This restore runs on both the success path and the error path, so the tab is
@@ -299,9 +299,9 @@ namespace UTime {
 
             try {
                 this.tc.Set();
-                tp_time_tb_m.AppendText("[Info] Set Local Clock\n");
+                tp_time_tb_m.AppendText("[Info] Set Local Clock\r\n");
             } catch (Exception ex) {
-                tp_time_tb_m.AppendText(String.Format("[Error] {0}\n", ex.Message));
+                tp_time_tb_m.AppendText(String.Format("[Error] {0}\r\n", ex.Message));
             }
         }
         private void tp_time_b_sync_Click(object sender, EventArgs e) {
@@ -339,7 +339,7 @@ namespace UTime {
             String host = this.tp_time_cb_s.Text;
 
             if (String.IsNullOrEmpty(host)) {
-                tp_time_tb_m.AppendText("[Error] No Server Specified\n");
+                tp_time_tb_m.AppendText("[Error] No Server Specified\r\n");
                 return;
             }
 
@@ -381,26 +381,26 @@ namespace UTime {
                         if (GetVerbose()) {
                             // In verbose mode the raw timestamps are printed before the derived
                             // offset and delay. The offset and delay are always printed.
-                            tp_time_tb_m.AppendText(String.Format("Server Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\n", tc.ServerTransmitTimestamp));
-                            tp_time_tb_m.AppendText(String.Format("Client Transmit Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\n", tc.ClientTransmitTimestamp));
-                            tp_time_tb_m.AppendText(String.Format("Client Receive Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\n", tc.ClientReceiveTimestamp));
+                            tp_time_tb_m.AppendText(String.Format("Server Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\r\n", tc.ServerTransmitTimestamp));
+                            tp_time_tb_m.AppendText(String.Format("Client Transmit Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\r\n", tc.ClientTransmitTimestamp));
+                            tp_time_tb_m.AppendText(String.Format("Client Receive Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\r\n", tc.ClientReceiveTimestamp));
                         }
-                        tp_time_tb_m.AppendText(String.Format("Local Clock Offset (ms): {0}\n", this.tc.LocalClockOffset));
-                        tp_time_tb_m.AppendText(String.Format("Round Trip Delay (ms): {0}\n", this.tc.RoundTripDelay));
+                        tp_time_tb_m.AppendText(String.Format("Local Clock Offset (ms): {0}\r\n", this.tc.LocalClockOffset));
+                        tp_time_tb_m.AppendText(String.Format("Round Trip Delay (ms): {0}\r\n", this.tc.RoundTripDelay));
                         if (sync) {
                             try {
                                 // Sync applies the clock only after a successful fetch. A failed
                                 // fetch never reaches Set.
                                 this.tc.Set();
-                                tp_time_tb_m.AppendText(String.Format("[Info] Set Local Clock\n"));
+                                tp_time_tb_m.AppendText(String.Format("[Info] Set Local Clock\r\n"));
                                 timer.Stop();
                                 timer.Start();
                             } catch (Exception we) {
-                                tp_time_tb_m.AppendText(String.Format("[Error] {0}\n", we.Message));
+                                tp_time_tb_m.AppendText(String.Format("[Error] {0}\r\n", we.Message));
                             }
                         }
                     } else {
-                        tp_time_tb_m.AppendText(String.Format("[Error] {0}\n", msg));
+                        tp_time_tb_m.AppendText(String.Format("[Error] {0}\r\n", msg));
                     }
                     this.tp_time_b_fetch.Enabled = true;
                     this.tp_time_b_sync.Enabled = true;
@@ -461,7 +461,7 @@ namespace UTime {
             String host = this.tp_dt_cb_s.Text;
 
             if (String.IsNullOrEmpty(host)) {
-                tp_dt_tb_m.AppendText("[Error] No Server Specified\n");
+                tp_dt_tb_m.AppendText("[Error] No Server Specified\r\n");
                 return;
             }
 
@@ -500,10 +500,10 @@ namespace UTime {
                     if (msg == null) {
                         // Daytime yields only server text, not an offset, so the local clock is
                         // printed beside it for manual comparison.
-                        tp_dt_tb_m.AppendText(String.Format("Local Clock: {0:yyyy-MM-dd HH:mm:ss zz}\n", DateTime.Now));
-                        tp_dt_tb_m.AppendText(String.Format("Server Response: {0}\n", dc.Message));
+                        tp_dt_tb_m.AppendText(String.Format("Local Clock: {0:yyyy-MM-dd HH:mm:ss zz}\r\n", DateTime.Now));
+                        tp_dt_tb_m.AppendText(String.Format("Server Response: {0}\r\n", dc.Message));
                     } else {
-                        tp_dt_tb_m.AppendText(String.Format("[Error] {0}\n", msg));
+                        tp_dt_tb_m.AppendText(String.Format("[Error] {0}\r\n", msg));
                     }
                     this.tp_dt_b_fetch.Enabled = true;
                     this.tp_dt_b_abort.Enabled = false;
@@ -546,9 +546,9 @@ namespace UTime {
 
             try {
                 this.hc.Set();
-                tp_htp_tb_m.AppendText("[Info] Set Local Clock\n");
+                tp_htp_tb_m.AppendText("[Info] Set Local Clock\r\n");
             } catch (Exception ex) {
-                tp_htp_tb_m.AppendText(String.Format("[Error] {0}\n", ex.Message));
+                tp_htp_tb_m.AppendText(String.Format("[Error] {0}\r\n", ex.Message));
             }
         }
         private void tp_htp_b_sync_Click(object sender, EventArgs e) {
@@ -570,7 +570,7 @@ namespace UTime {
             String host = this.tp_htp_cb_s.Text;
 
             if (String.IsNullOrEmpty(host)) {
-                tp_htp_tb_m.AppendText("[Error] No Server Specified\n");
+                tp_htp_tb_m.AppendText("[Error] No Server Specified\r\n");
                 return;
             }
 
@@ -610,26 +610,26 @@ namespace UTime {
                 this.InvokeUnlessClosed(delegate() {
                     if (msg == null) {
                         if (GetVerbose()) {
-                            tp_htp_tb_m.AppendText(String.Format("Server Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\n", hc.ServerTransmitTimestamp));
-                            tp_htp_tb_m.AppendText(String.Format("Client Transmit Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\n", hc.ClientTransmitTimestamp));
-                            tp_htp_tb_m.AppendText(String.Format("Client Receive Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\n", hc.ClientReceiveTimestamp));
+                            tp_htp_tb_m.AppendText(String.Format("Server Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\r\n", hc.ServerTransmitTimestamp));
+                            tp_htp_tb_m.AppendText(String.Format("Client Transmit Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\r\n", hc.ClientTransmitTimestamp));
+                            tp_htp_tb_m.AppendText(String.Format("Client Receive Timestamp (UTC): {0:yyyy-MM-dd HH:mm:ss.fff}\r\n", hc.ClientReceiveTimestamp));
                         }
-                        tp_htp_tb_m.AppendText(String.Format("Local Clock Offset (ms): {0}\n", this.hc.LocalClockOffset));
-                        tp_htp_tb_m.AppendText(String.Format("Round Trip Delay (ms): {0}\n", this.hc.RoundTripDelay));
+                        tp_htp_tb_m.AppendText(String.Format("Local Clock Offset (ms): {0}\r\n", this.hc.LocalClockOffset));
+                        tp_htp_tb_m.AppendText(String.Format("Round Trip Delay (ms): {0}\r\n", this.hc.RoundTripDelay));
                         if (sync) {
                             try {
                                 // As on the other tabs, the clock is set only when Fetch did not
                                 // throw.
                                 this.hc.Set();
-                                tp_htp_tb_m.AppendText(String.Format("[Info] Set Local Clock\n"));
+                                tp_htp_tb_m.AppendText(String.Format("[Info] Set Local Clock\r\n"));
                                 timer.Stop();
                                 timer.Start();
                             } catch (Exception we) {
-                                tp_htp_tb_m.AppendText(String.Format("[Error] {0}\n", we.Message));
+                                tp_htp_tb_m.AppendText(String.Format("[Error] {0}\r\n", we.Message));
                             }
                         }
                     } else {
-                        tp_htp_tb_m.AppendText(String.Format("[Error] {0}\n", msg));
+                        tp_htp_tb_m.AppendText(String.Format("[Error] {0}\r\n", msg));
                     }
 
                     this.tp_htp_b_fetch.Enabled = true;

@@ -40,7 +40,7 @@ namespace UTime.Tests {
         [Fact]
         public void SyncAndSetAfterFetchSetTheClock() {
             using (FormDriver d = new FormDriver()) {
-                Assert.Equal("[Info] Set Local Clock\n", d.SyncThenSet("tp_htp", "localhost"));
+                Assert.Equal("[Info] Set Local Clock\r\n", d.SyncThenSet("tp_htp", "localhost"));
             }
         }
 
@@ -70,7 +70,7 @@ namespace UTime.Tests {
             answer.Start();
             try {
                 using (FormDriver d = new FormDriver()) {
-                    Assert.Contains("[Error] No Date Header\n", d.Run("tp_htp", "127.0.0.2", "_b_fetch", "[Error]"));
+                    Assert.Contains("[Error] No Date Header\r\n", d.Run("tp_htp", "127.0.0.2", "_b_fetch", "[Error]"));
                 }
             } finally {
                 answer.Join();

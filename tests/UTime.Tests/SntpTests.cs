@@ -58,7 +58,7 @@ namespace UTime.Tests {
         [Fact]
         public void SyncAndSetAfterFetchSetTheClock() {
             using (FormDriver d = new FormDriver()) {
-                Assert.Equal("[Info] Set Local Clock\n", d.SyncThenSet("tp_sntp", "localhost"));
+                Assert.Equal("[Info] Set Local Clock\r\n", d.SyncThenSet("tp_sntp", "localhost"));
             }
         }
 

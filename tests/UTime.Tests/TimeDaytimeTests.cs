@@ -33,7 +33,7 @@ namespace UTime.Tests {
         [Fact]
         public void SyncAndSetAfterFetchSetTheClock() {
             using (FormDriver d = new FormDriver()) {
-                Assert.Equal("[Info] Set Local Clock\n", d.SyncThenSet("tp_time", "localhost"));
+                Assert.Equal("[Info] Set Local Clock\r\n", d.SyncThenSet("tp_time", "localhost"));
             }
         }
 
@@ -48,7 +48,7 @@ namespace UTime.Tests {
                 server.Send(new byte[] { 1, 2 }, 2, from);
                 TextBox messages = d.Get<TextBox>("tp_time_tb_m");
                 d.Pump(() => messages.Text.Contains("[Error]"));
-                Assert.Equal("[Error] Short Reply\n", messages.Text);
+                Assert.Equal("[Error] Short Reply\r\n", messages.Text);
             }
         }
 
@@ -81,7 +81,7 @@ namespace UTime.Tests {
             using (FormDriver d = new FormDriver()) {
                 d.Get<RadioButton>("tp_dt" + protocol).Checked = true;
                 string m = d.Run("tp_dt", "localhost", "_b_fetch", "Server Response");
-                Assert.Matches(@"^Local Clock: .*\nServer Response: \d\d [A-Z]{3} \d{4} \d\d:\d\d:\d\d UTC\n$", m);
+                Assert.Matches(@"^Local Clock: .*\r\nServer Response: \d\d [A-Z]{3} \d{4} \d\d:\d\d:\d\d UTC\r\n$", m);
             }
         }
 
