@@ -28,9 +28,8 @@ namespace UTime {
 
             // version & config
             tb_version.Text = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-            // Loads the values that this_FormClosing saved to the same file. The list holds the
-            // candidate paths to try.
-            config = Config.TryLoad(new string[] { "config.xml" });
+            // Loads the values that this_FormClosing saved to the same file.
+            config = Config.TryLoad("config.xml");
             // NumericUpDown throws if the value is outside its 0 to 300 range, so a saved timeout
             // must stay within those bounds.
             nud_t.Value = config.Timeout;
@@ -237,7 +236,7 @@ namespace UTime {
                         if (sync) {
                             try {
                                 this.sc.Set();
-                                tp_sntp_tb_m.AppendText(String.Format("[Info] Set Local Clock\r\n"));
+                                tp_sntp_tb_m.AppendText("[Info] Set Local Clock\r\n");
                                 // Restarting the timer refreshes the clock display on the next 200
                                 // ms tick, counted from when the clock was set rather than from
                                 // the old tick phase.
@@ -392,7 +391,7 @@ namespace UTime {
                                 // Sync applies the clock only after a successful fetch. A failed
                                 // fetch never reaches Set.
                                 this.tc.Set();
-                                tp_time_tb_m.AppendText(String.Format("[Info] Set Local Clock\r\n"));
+                                tp_time_tb_m.AppendText("[Info] Set Local Clock\r\n");
                                 timer.Stop();
                                 timer.Start();
                             } catch (Exception we) {
@@ -621,7 +620,7 @@ namespace UTime {
                                 // As on the other tabs, the clock is set only when Fetch did not
                                 // throw.
                                 this.hc.Set();
-                                tp_htp_tb_m.AppendText(String.Format("[Info] Set Local Clock\r\n"));
+                                tp_htp_tb_m.AppendText("[Info] Set Local Clock\r\n");
                                 timer.Stop();
                                 timer.Start();
                             } catch (Exception we) {
